@@ -9,6 +9,7 @@ using Microsoft.AspNetCore.Mvc.ViewFeatures;
 using Microsoft.AspNetCore.Razor.Runtime.TagHelpers;
 using Microsoft.AspNetCore.Razor.TagHelpers;
 
+[assembly: Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItem(typeof(AspNetCore.Views_ChildAddk_ChildAddkGrid), "mvc.1.0.view", "/Views/ChildAddk/ChildAddkGrid.cshtml")]
 namespace AspNetCore
 {
     //Grid view for ChildAddk - page ready script, then the "ChildAddk" partial with the page model
