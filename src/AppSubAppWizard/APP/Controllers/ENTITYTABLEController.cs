@@ -40,7 +40,7 @@ namespace appAPP.Controllers
             }
             string tablename = form["tablename"];
             var columns = ColumnFields
-                .Select(field => (Name: (string)form[field], Type: ColumnTypes.GetValueOrDefault(form[field + "type"].ToString(), ColumnTypes["Char"])))
+                .Select(field => (Name: (string)form[field], Group: ColumnTypes.GetValueOrDefault(form[field + "type"].ToString(), ColumnTypes["Char"])))
                 .ToList();
             if (string.IsNullOrWhiteSpace(tablename) || columns.Any(column => string.IsNullOrWhiteSpace(column.Name)))
             {
@@ -66,7 +66,7 @@ namespace appAPP.Controllers
                     {
                         public class {{progname}}
                         {
-                    {{string.Join("\n", columns.Select(column => $"        public {column.Type.Type} {column.Name} {{ get; set; }}"))}}
+                    {{string.Join("\n", columns.Select(column => $"        public {column.Group.Type} {column.Name} {{ get; set; }}"))}}
                         }
                     }
 
@@ -98,7 +98,7 @@ namespace appAPP.Controllers
                                 {
                                     records.Add(new appMODEL.{{progname}}
                                     {
-                    {{string.Join("\n", columns.Select((column, i) => $"                    {column.Name} = reader.IsDBNull({i}) ? null : {column.Type.Convert}(reader.GetValue({i})),"))}}
+                    {{string.Join("\n", columns.Select((column, i) => $"                    {column.Name} = reader.IsDBNull({i}) ? null : {column.Group.Convert}(reader.GetValue({i})),"))}}
                                     });
                                 }
                                 return View("{{viewPath}}", records);
