@@ -317,14 +317,17 @@ namespace AspNetCore
 
             #line default
             #line hidden
-            // Only a success callback is given. The progress bar is hidden in
-            // DisplayGenCodeRecord, so it runs only when a JSON reply arrives.
+            // The progress bar is hidden in DisplayGenCodeRecord when a JSON reply arrives, and in
+            // the fail callback, which alerts the error, when the post fails or the reply isn't JSON.
             // DisplayGenCodeRecord expects ReturnMessage to be an array and joins it with newlines
             // for the alert. Only ReturnStatus == true reloads through urlInsert7.
             WriteLiteral(@"';
         $.post(Names130DetailURL7, formData828, function (data, textStatus) {
             DisplayGenCodeRecord(data);
-        }, ""json"");
+        }, ""json"").fail(function (jqXhr, textStatus, errorMessage) {
+            LayoutHideProgressBar();  //found in _Layout.cshtml
+            alert("" errorMessage is:- "" + errorMessage + ""\n Xhr.status is :- "" + jqXhr.status + ""\n Xhr.responseText is :- "" + jqXhr.responseText + ""\n textStatus is :- "" + textStatus);
+        });
 
 
     }
@@ -391,8 +394,8 @@ namespace AspNetCore
 
             #line default
             #line hidden
-            // Unlike the build post, this request has an error callback that alerts the message,
-            // status, response text and textStatus. On success, DisplayGenCodeRecordDEL reloads
+            // Like the build post, this request has an error callback that hides the progress bar and
+            // alerts the message, status, response text and textStatus. On success, DisplayGenCodeRecordDEL reloads
             // through urlInsert7DEL only when ReturnStatus is true.
             WriteLiteral(@"';
         //$.post(Names130DetailURL77, formData8288, function (data, textStatus) {
@@ -409,6 +412,7 @@ namespace AspNetCore
                        DisplayGenCodeRecordDEL(data);
                     },
                     error: function (jqXhr, textStatus, errorMessage) {
+                        LayoutHideProgressBar();  //found in _Layout.cshtml
                         alert("" errorMessage is:- "" + errorMessage + ""\n Xhr.status is :- "" + jqXhr.status + ""\n Xhr.responseText is :- "" + jqXhr.responseText + ""\n textStatus is :- "" + textStatus);
                     }
 

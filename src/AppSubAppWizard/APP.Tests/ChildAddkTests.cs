@@ -69,6 +69,15 @@ namespace APP.Tests
             Assert.Contains("string Name", File.ReadAllText(Path.Combine(folder, "KidsGen.cs")));
         }
 
+        [Fact]
+        public async Task GenerateThatFailsOnTheServerHidesTheProgressBarAndAlerts()
+        {
+            string page = await _client.GetStringAsync("/");
+
+            string post = Regex.Match(page, @"function PostScriptGenCodeServer\(\) \{.*?\n    \}", RegexOptions.Singleline).Value;
+            Assert.Matches(@"\.fail\(function \(jqXhr, textStatus, errorMessage\) \{\s*LayoutHideProgressBar\(\);[^\n]*\s*alert\(", post);
+        }
+
         [Theory]
         [InlineData("progname", "Kids Gen")]
         [InlineData("progname", "class")]
