@@ -29,14 +29,14 @@ namespace AspNetCore
         /// These attribute objects are static and shared by every render of the page, so they must
         /// not be changed at run time.
         /// </summary>
-        private static readonly Microsoft.AspNetCore.Razor.TagHelpers.TagHelperAttribute __tagHelperAttribute_0 = new Microsoft.AspNetCore.Razor.TagHelpers.TagHelperAttribute("style", new Microsoft.AspNetCore.Html.HtmlString("font-size: 13px"), Microsoft.AspNetCore.Razor.TagHelpers.HtmlAttributeValueStyle.DoubleQuotes);
-        private static readonly Microsoft.AspNetCore.Razor.TagHelpers.TagHelperAttribute __tagHelperAttribute_1 = new Microsoft.AspNetCore.Razor.TagHelpers.TagHelperAttribute("method", "post", Microsoft.AspNetCore.Razor.TagHelpers.HtmlAttributeValueStyle.DoubleQuotes);
-        private static readonly Microsoft.AspNetCore.Razor.TagHelpers.TagHelperAttribute __tagHelperAttribute_2 = new Microsoft.AspNetCore.Razor.TagHelpers.TagHelperAttribute("action", new Microsoft.AspNetCore.Html.HtmlString("./"), Microsoft.AspNetCore.Razor.TagHelpers.HtmlAttributeValueStyle.DoubleQuotes);
-        private static readonly Microsoft.AspNetCore.Razor.TagHelpers.TagHelperAttribute __tagHelperAttribute_3 = new Microsoft.AspNetCore.Razor.TagHelpers.TagHelperAttribute("id", new Microsoft.AspNetCore.Html.HtmlString("ChildAddkForm"), Microsoft.AspNetCore.Razor.TagHelpers.HtmlAttributeValueStyle.DoubleQuotes);
+        private static readonly Microsoft.AspNetCore.Razor.TagHelpers.TagHelperAttribute __optionStyleAttribute = new Microsoft.AspNetCore.Razor.TagHelpers.TagHelperAttribute("style", new Microsoft.AspNetCore.Html.HtmlString("font-size: 13px"), Microsoft.AspNetCore.Razor.TagHelpers.HtmlAttributeValueStyle.DoubleQuotes);
+        private static readonly Microsoft.AspNetCore.Razor.TagHelpers.TagHelperAttribute __formMethodAttribute = new Microsoft.AspNetCore.Razor.TagHelpers.TagHelperAttribute("method", "post", Microsoft.AspNetCore.Razor.TagHelpers.HtmlAttributeValueStyle.DoubleQuotes);
+        private static readonly Microsoft.AspNetCore.Razor.TagHelpers.TagHelperAttribute __formActionAttribute = new Microsoft.AspNetCore.Razor.TagHelpers.TagHelperAttribute("action", new Microsoft.AspNetCore.Html.HtmlString("./"), Microsoft.AspNetCore.Razor.TagHelpers.HtmlAttributeValueStyle.DoubleQuotes);
+        private static readonly Microsoft.AspNetCore.Razor.TagHelpers.TagHelperAttribute __formIdAttribute = new Microsoft.AspNetCore.Razor.TagHelpers.TagHelperAttribute("id", new Microsoft.AspNetCore.Html.HtmlString("ChildAddkForm"), Microsoft.AspNetCore.Razor.TagHelpers.HtmlAttributeValueStyle.DoubleQuotes);
         /// <summary>
         /// This name selects the partial rendered into the results div.
         /// </summary>
-        private static readonly Microsoft.AspNetCore.Razor.TagHelpers.TagHelperAttribute __tagHelperAttribute_4 = new Microsoft.AspNetCore.Razor.TagHelpers.TagHelperAttribute("name", "ChildAddkResults", Microsoft.AspNetCore.Razor.TagHelpers.HtmlAttributeValueStyle.DoubleQuotes);
+        private static readonly Microsoft.AspNetCore.Razor.TagHelpers.TagHelperAttribute __partialNameAttribute = new Microsoft.AspNetCore.Razor.TagHelpers.TagHelperAttribute("name", "ChildAddkResults", Microsoft.AspNetCore.Razor.TagHelpers.HtmlAttributeValueStyle.DoubleQuotes);
         #line hidden
         #pragma warning disable 0169
         private string __tagHelperStringValueBuffer;
@@ -773,7 +773,7 @@ namespace AspNetCore
                               // ViewData["TABLEListin2"] must be set by the action to a sequence
                               // of ChildAddkType. If it is missing, the cast yields null and the
                               // foreach throws while rendering the page.
-                              foreach (var recList2377 in (IEnumerable<ChildAddkType>)((ViewDataDictionary)ViewData)["TABLEListin2"])
+                              foreach (var table in (IEnumerable<ChildAddkType>)ViewData["TABLEListin2"])
                             {
 
 #line default
@@ -783,7 +783,7 @@ namespace AspNetCore
                 // tablenameSelect.value is the table name itself.
                 __tagHelperExecutionContext = __tagHelperScopeManager.Begin("option", Microsoft.AspNetCore.Razor.TagHelpers.TagMode.StartTagAndEndTag, "ed3c103cc65c7798c8aef013691600f26fe3d80933442", async() => {
 #line 290 "C:\Users\devuser\App13\App13\Views\ChildAddk\ChildAddk.cshtml"
-                                                                  Write(Html.Encode(recList2377.ChildAddkTypeName));
+                                                                  Write(Html.Encode(table.ChildAddkTypeName));
 
 #line default
 #line hidden
@@ -791,10 +791,10 @@ namespace AspNetCore
                 );
                 __Microsoft_AspNetCore_Mvc_TagHelpers_OptionTagHelper = CreateTagHelper<Microsoft.AspNetCore.Mvc.TagHelpers.OptionTagHelper>();
                 __tagHelperExecutionContext.Add(__Microsoft_AspNetCore_Mvc_TagHelpers_OptionTagHelper);
-                __tagHelperExecutionContext.AddHtmlAttribute(__tagHelperAttribute_0);
+                __tagHelperExecutionContext.AddHtmlAttribute(__optionStyleAttribute);
                 BeginWriteTagHelperAttribute();
 #line 290 "C:\Users\devuser\App13\App13\Views\ChildAddk\ChildAddk.cshtml"
-                                                                        WriteLiteral(Html.Encode(recList2377.ChildAddkTypeName));
+                                                                        WriteLiteral(Html.Encode(table.ChildAddkTypeName));
 
 #line default
 #line hidden
@@ -846,10 +846,10 @@ namespace AspNetCore
             __tagHelperExecutionContext.Add(__Microsoft_AspNetCore_Mvc_TagHelpers_FormTagHelper);
             __Microsoft_AspNetCore_Mvc_TagHelpers_RenderAtEndOfFormTagHelper = CreateTagHelper<Microsoft.AspNetCore.Mvc.TagHelpers.RenderAtEndOfFormTagHelper>();
             __tagHelperExecutionContext.Add(__Microsoft_AspNetCore_Mvc_TagHelpers_RenderAtEndOfFormTagHelper);
-            __Microsoft_AspNetCore_Mvc_TagHelpers_FormTagHelper.Method = (string)__tagHelperAttribute_1.Value;
-            __tagHelperExecutionContext.AddTagHelperAttribute(__tagHelperAttribute_1);
-            __tagHelperExecutionContext.AddHtmlAttribute(__tagHelperAttribute_2);
-            __tagHelperExecutionContext.AddHtmlAttribute(__tagHelperAttribute_3);
+            __Microsoft_AspNetCore_Mvc_TagHelpers_FormTagHelper.Method = (string)__formMethodAttribute.Value;
+            __tagHelperExecutionContext.AddTagHelperAttribute(__formMethodAttribute);
+            __tagHelperExecutionContext.AddHtmlAttribute(__formActionAttribute);
+            __tagHelperExecutionContext.AddHtmlAttribute(__formIdAttribute);
             await __tagHelperRunner.RunAsync(__tagHelperExecutionContext);
             if (!__tagHelperExecutionContext.Output.IsContentModified)
             {
@@ -867,10 +867,10 @@ namespace AspNetCore
             );
             __Microsoft_AspNetCore_Mvc_TagHelpers_PartialTagHelper = CreateTagHelper<Microsoft.AspNetCore.Mvc.TagHelpers.PartialTagHelper>();
             __tagHelperExecutionContext.Add(__Microsoft_AspNetCore_Mvc_TagHelpers_PartialTagHelper);
-            __Microsoft_AspNetCore_Mvc_TagHelpers_PartialTagHelper.Name = (string)__tagHelperAttribute_4.Value;
-            __tagHelperExecutionContext.AddTagHelperAttribute(__tagHelperAttribute_4);
+            __Microsoft_AspNetCore_Mvc_TagHelpers_PartialTagHelper.Name = (string)__partialNameAttribute.Value;
+            __tagHelperExecutionContext.AddTagHelperAttribute(__partialNameAttribute);
             // The same model instance given to the page is passed to the partial.
-            __Microsoft_AspNetCore_Mvc_TagHelpers_PartialTagHelper.Model = (object)Model;
+            __Microsoft_AspNetCore_Mvc_TagHelpers_PartialTagHelper.Model = Model;
             __tagHelperExecutionContext.AddTagHelperAttribute("model", __Microsoft_AspNetCore_Mvc_TagHelpers_PartialTagHelper.Model, Microsoft.AspNetCore.Razor.TagHelpers.HtmlAttributeValueStyle.DoubleQuotes);
             await __tagHelperRunner.RunAsync(__tagHelperExecutionContext);
             if (!__tagHelperExecutionContext.Output.IsContentModified)
