@@ -770,10 +770,10 @@ namespace AspNetCore
                 EndWriteAttribute();
                 WriteLiteral(" />\r\n\r\n                        <select name=\"tablenameSelect\" id=\"tablenameSelect\" style=\"font-size: 13px\" onchange=\"ChildAddkStartSearch();\">\r\n");
 #line 288 "C:\Users\devuser\App13\App13\Views\ChildAddk\ChildAddk.cshtml"
-                              // ViewData["TABLEListin2"] must be set by the action to a sequence
+                              // ViewData["tables"] must be set by the action to a sequence
                               // of ChildAddkType. If it is missing, the cast yields null and the
                               // foreach throws while rendering the page.
-                              foreach (var table in (IEnumerable<ChildAddkType>)ViewData["TABLEListin2"])
+                              foreach (var table in (IEnumerable<ChildAddkType>)ViewData["tables"])
                             {
 
 #line default

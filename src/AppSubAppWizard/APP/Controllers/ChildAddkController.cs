@@ -17,7 +17,7 @@ namespace appAPP.Controllers
         //The Add Child Grid page, with the tables of the database in the "Parent Table" select
         public IActionResult ChildAddkGrid()
         {
-            ViewData["TABLEListin2"] = Query(
+            ViewData["tables"] = Query(
                 "SELECT TABLE_NAME FROM information_schema.TABLES WHERE TABLE_SCHEMA = DATABASE() ORDER BY TABLE_NAME",
                 null, reader => new ChildAddkType { ChildAddkTypeName = reader.GetString(0) });
             return View(new ChildAddkViewModel());
@@ -29,7 +29,7 @@ namespace appAPP.Controllers
             var columns = Query(
                 "SELECT COLUMN_NAME, DATA_TYPE FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = @table ORDER BY ORDINAL_POSITION",
                 tablenameSelect, reader => new ChildAddk { Field_Name = reader.GetString(0), Data_Type = reader.GetString(1) });
-            ViewData["scripts"] = columns;
+            ViewData["columns"] = columns;
             return PartialView("ChildAddkResults", new ChildAddkViewModel { TotalRows = columns.Count });
         }
 
