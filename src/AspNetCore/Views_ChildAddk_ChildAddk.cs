@@ -107,15 +107,15 @@ namespace AspNetCore
 
             #line default
             #line hidden
-            // urlInsert7 is the page loaded by Doneit after a successful build.
-            WriteLiteral("\';\r\n\r\n    //Url.Action(Action, Contoller)\r\n    var urlInsert7 = \'");
+            // urlReloadAdd is the page loaded by Doneit after a successful build.
+            WriteLiteral("\';\r\n\r\n    //Url.Action(Action, Contoller)\r\n    var urlReloadAdd = \'");
             #line 64 "C:\Users\devuser\App13\App13\Views\ChildAddk\ChildAddk.cshtml"
                  Write(Url.Action("ReloadAdd", "Home"));
 
             #line default
             #line hidden
-            // urlInsert7DEL is the page loaded by DoneitDEL after a successful delete.
-            WriteLiteral("\';\r\n    var urlInsert7DEL = \'");
+            // urlReloadDel is the page loaded by DoneitDEL after a successful delete.
+            WriteLiteral("\';\r\n    var urlReloadDel = \'");
             #line 65 "C:\Users\devuser\App13\App13\Views\ChildAddk\ChildAddk.cshtml"
                     Write(Url.Action("ReloadDel", "Home"));
 
@@ -309,9 +309,9 @@ namespace AspNetCore
             // The parent record key, child number, parent program name and parent program key are
             // read from divs elsewhere on the hosting page and copied into this form's hidden
             // inputs. The copies must happen before serialize(), or the posted values stay blank.
-            // formData828 has no var, so it is a page global. PostScriptGenCodeServer reads it
+            // GenCodeformData has no var, so it is a page global. PostScriptGenCodeServer reads it
             // when the 30 ms timer fires, so it has to be assigned before setTimeout is called.
-            WriteLiteral("        $(\"#ChildAddkForm [name=ParentPKID]\").val(ParentPKID);\r\n\r\n        var ChildNo = $(\"#ChildCounterDiv [name=CHILDNUMBER]\").val();\r\n        $(\"#ChildAddkForm [name=ChildNumber]\").val(ChildNo);\r\n\r\n        var ParentProg = $(\"#ParentProgNameDiv [name=PARENTPROG]\").val();\r\n        $(\"#ChildAddkForm [name=ParentProgName]\").val(ParentProg);\r\n\r\n        var ParentProgPKID = $(\"#ParentProgPKIDDiv [name=PARENTPKID]\").val();\r\n        $(\"#ChildAddkForm [name=ParentProgPKID]\").val(ParentProgPKID);\r\n\r\n\r\n        formData828 = $(\"#ChildAddkForm\").serialize();   //sets up Primary Key\r\n        //alert(\"formData \" + formData828);\r\n\r\n        setTimeout(PostScriptGenCodeServer, 30);\r\n    }\r\n    //Get record details from Database and then display on form\r\n    function PostScriptGenCodeServer() {\r\n        //Url.Action(Action, Contoller)\r\n        //alert(\"in post\");\r\n        var Names130DetailURL7 = \'");
+            WriteLiteral("        $(\"#ChildAddkForm [name=ParentPKID]\").val(ParentPKID);\r\n\r\n        var ChildNo = $(\"#ChildCounterDiv [name=CHILDNUMBER]\").val();\r\n        $(\"#ChildAddkForm [name=ChildNumber]\").val(ChildNo);\r\n\r\n        var ParentProg = $(\"#ParentProgNameDiv [name=PARENTPROG]\").val();\r\n        $(\"#ChildAddkForm [name=ParentProgName]\").val(ParentProg);\r\n\r\n        var ParentProgPKID = $(\"#ParentProgPKIDDiv [name=PARENTPKID]\").val();\r\n        $(\"#ChildAddkForm [name=ParentProgPKID]\").val(ParentProgPKID);\r\n\r\n\r\n        GenCodeformData = $(\"#ChildAddkForm\").serialize();   //sets up Primary Key\r\n        //alert(\"formData \" + GenCodeformData);\r\n\r\n        setTimeout(PostScriptGenCodeServer, 30);\r\n    }\r\n    //Get record details from Database and then display on form\r\n    function PostScriptGenCodeServer() {\r\n        //Url.Action(Action, Contoller)\r\n        //alert(\"in post\");\r\n        var GenCodeURL = \'");
             #line 230 "C:\Users\devuser\App13\App13\Views\ChildAddk\ChildAddk.cshtml"
                                 Write(Url.Action("GenerateCodeCHILDEXIST", "ENTITYTABLE"));
 
@@ -320,9 +320,9 @@ namespace AspNetCore
             // The progress bar is hidden in DisplayGenCodeRecord when a JSON reply arrives, and in
             // the fail callback, which alerts the error, when the post fails or the reply isn't JSON.
             // DisplayGenCodeRecord expects ReturnMessage to be an array and joins it with newlines
-            // for the alert. Only ReturnStatus == true reloads through urlInsert7.
+            // for the alert. Only ReturnStatus == true reloads through urlReloadAdd.
             WriteLiteral(@"';
-        $.post(Names130DetailURL7, formData828, function (data, textStatus) {
+        $.post(GenCodeURL, GenCodeformData, function (data, textStatus) {
             DisplayGenCodeRecord(data);
         }, ""json"").fail(function (jqXhr, textStatus, errorMessage) {
             LayoutHideProgressBar();  //found in _Layout.cshtml
@@ -350,7 +350,7 @@ namespace AspNetCore
     }
 
     function Doneit() {
-        window.location.href = urlInsert7;
+        window.location.href = urlReloadAdd;
 
     }
 
@@ -379,8 +379,8 @@ namespace AspNetCore
             return false;
         }
 
-        formData8288 = $(""#ChildAddkForm"").serialize();   //sets up Primary Key
-        //alert(""formData "" + formData8288);
+        GenCodeDELformData = $(""#ChildAddkForm"").serialize();   //sets up Primary Key
+        //alert(""formData "" + GenCodeDELformData);
 
         setTimeout(PostScriptGenCodeServerDEL, 30);
     }
@@ -388,7 +388,7 @@ namespace AspNetCore
     function PostScriptGenCodeServerDEL() {
         //Url.Action(Action, Contoller)
         //alert(""in post del"");
-        var Names130DetailURL77 = '");
+        var GenCodeDELURL = '");
             #line 325 "C:\Users\devuser\App13\App13\Views\ChildAddk\ChildAddk.cshtml"
                               Write(Url.Action("GenerateCodeDELEXIST", "ENTITYTABLE"));
 
@@ -396,17 +396,17 @@ namespace AspNetCore
             #line hidden
             // Like the build post, this request has an error callback that hides the progress bar and
             // alerts the message, status, response text and textStatus. On success, DisplayGenCodeRecordDEL reloads
-            // through urlInsert7DEL only when ReturnStatus is true.
+            // through urlReloadDel only when ReturnStatus is true.
             WriteLiteral(@"';
-        //$.post(Names130DetailURL77, formData8288, function (data, textStatus) {
+        //$.post(GenCodeDELURL, GenCodeDELformData, function (data, textStatus) {
           //  DisplayGenCodeRecordDEL(data);
         //}, ""json"");
 
 
 
-        $.ajax(Names130DetailURL77, {
+        $.ajax(GenCodeDELURL, {
                     type: 'POST',
-                    data: formData8288,
+                    data: GenCodeDELformData,
                     datatype: 'json',
                     success: function (data, status, xhr) {
                        DisplayGenCodeRecordDEL(data);
@@ -445,7 +445,7 @@ namespace AspNetCore
     }
 
     function DoneitDEL() {
-        window.location.href = urlInsert7DEL;   //see up top for url
+        window.location.href = urlReloadDel;   //see up top for url
     }
 
 
@@ -453,94 +453,94 @@ namespace AspNetCore
     //---------------------------------------------------------------------------------------------------------------------------------------
     //Utilities
     //--------------------------------------------------------------------------------------------------------------------------------------
-    function GetColType(PKIDin) {
+    function GetColType(ColSelValue) {
 
-        var OpdropOPIDin = GetColTypeName(PKIDin);
+        var ColTypeName = GetColTypeName(ColSelValue);
 
-        OpdropOPIDin = OpdropOPIDin.toLowerCase();
+        ColTypeName = ColTypeName.toLowerCase();
 
-        switch (OpdropOPIDin) {
+        switch (ColTypeName) {
             case ""varchar"":
       ");
             // GetColType lowercases the type name before the switch, so "NVarChar" and "nvarchar"
             // both map to "Char". Any type not listed, including an empty one, falls to the
             // default, "Char".
-            WriteLiteral(@"          OpdropOPID = ""Char"";
+            WriteLiteral(@"          ColType = ""Char"";
                 break;
             case ""nvarchar"":
-                OpdropOPID = ""Char"";
+                ColType = ""Char"";
                 break;
             case ""char"":
-                OpdropOPID = ""Char"";
+                ColType = ""Char"";
                 break;
             case ""text"":
-                OpdropOPID = ""Char"";
+                ColType = ""Char"";
                 break;
             case ""nchar"":
-                OpdropOPID = ""Char"";
+                ColType = ""Char"";
                 break;
             case ""ntext"":
-                OpdropOPID = ""Char"";
+                ColType = ""Char"";
                 break;
             case ""datetimeoffset"":
-                OpdropOPID = ""Date"";
+                ColType = ""Date"";
                 break;
             case ""smalldatetime"":
-                OpdropOPID = ""Date"";
+                ColType = ""Date"";
                 break;
             case ""datetime"":
-                OpdropOPID = ""Date"";
+                ColType = ""Date"";
                 break;
             case ""datetime2"":
-                OpdropOPID = ""Date"";
+                ColType = ""Date"";
                 break;
             case ""date"":
-                OpdropOPID = ""Date"";
+                ColType = ""Date"";
                 break;
             case");
             // Examples: "bigint" gives "IntegerBig", "bit" and "tinyint" give "Integer", and
             // "float" gives "Decimal". The server receives only these group names in the *type
             // fields, never the database type.
             WriteLiteral(@" ""time"":
-                OpdropOPID = ""Date"";
+                ColType = ""Date"";
                 break;
             case ""int"":
-                OpdropOPID = ""Integer"";
+                ColType = ""Integer"";
                 break;
             case ""bigint"":
-                OpdropOPID = ""IntegerBig"";
+                ColType = ""IntegerBig"";
                 break;
             case ""smallint"":
-                OpdropOPID = ""Integer"";
+                ColType = ""Integer"";
                 break;
             case ""tinyint"":
-                OpdropOPID = ""Integer"";
+                ColType = ""Integer"";
                 break;
             case ""bit"":
-                OpdropOPID = ""Integer"";
+                ColType = ""Integer"";
                 break;
             case ""money"":
-                OpdropOPID = ""Decimal"";
+                ColType = ""Decimal"";
                 break;
             case ""decimal"":
-                OpdropOPID = ""Decimal"";
+                ColType = ""Decimal"";
                 break;
             case ""double"":
-                OpdropOPID = ""Decimal"";
+                ColType = ""Decimal"";
                 break;
             case ""float"":
-                OpdropOPID = ""Decimal"";
+                ColType = ""Decimal"";
                 break;
             default:
-                OpdropOPID = ""Char"";
+                ColType = ""Char"";
         }
 
 
-        //if (OpdropOPID == ""varchar"") {
-        //OpdropOPID = ""Char"";
+        //if (ColType == ""varchar"") {
+        //ColType = ""Char"";
         //}
 
-        return OpdropOPID;
+        return ColType;
 
     }
 
@@ -548,70 +548,68 @@ namespace AspNetCore
             // GetColName returns the text before the first "~". Example: "OrderDate~datetime"
             // gives "OrderDate". It returns "" when there is no "~" or when "~" is the first
             // character, because index 0 fails the > 0 test.
-            WriteLiteral(@"olName(PKID) {
+            WriteLiteral(@"olName(ColSelValue) {
         //alert(""rowid is "" + row_ID);
         //Next lines are not used, but a method of getting a substring part
-        var OpdropLen = 0;
-        var OpdropIndex = 0;
-        var OpdropPERMITID = """";
-        var OpdropOPID = """";
-        OPIDget = PKID;   //eg 151~5550100123  -  Contact_ID~MRN
-        //alert(""OpPermits is "" + OPIDget);
-        if (OPIDget.length) {
-            OpdropLen = OPIDget.length;
-            //alert(""OpPermits len is "" + OpdropLen);
-            if (OpdropLen > 0) {
-                OpdropIndex = OPIDget.indexOf(""~"");
-                //alert(""OpPermits index is "" + OpdropIndex);
-                if (OpdropIndex > 0) {
-                    OpdropPERMITID = OPIDget.substring(0, OpdropIndex);
-                    //alert(""Field Name is "" + OpdropPERMITID);
-                    OpdropOPID = OPIDget.substr(OpdropIndex + 1, OpdropLen - (OpdropIndex + 1));
+        var ColSelLen = 0;
+        var TildeIndex = 0;
+        var ColName = """";
+        var ColTypeName = """";
+        //alert(""ColSelValue is "" + ColSelValue);
+        if (ColSelValue.length) {
+            ColSelLen = ColSelValue.length;
+            //alert(""ColSelLen is "" + ColSelLen);
+            if (ColSelLen > 0) {
+                TildeIndex = ColSelValue.indexOf(""~"");
+                //alert(""TildeIndex is "" + TildeIndex);
+                if (TildeIndex > 0) {
+                    ColName = ColSelValue.substring(0, TildeIndex);
+                    //alert(""Field Name is "" + ColName);
+                    ColTypeName = ColSelValue.substr(TildeIndex + 1, ColSelLen - (TildeIndex + 1));
         ");
             // Any later "~" stays in the type part. Example: "A~b~c" gives the name "A" and the
             // type "b~c". The type part then falls to the default in GetColType.
-            WriteLiteral(@"            //alert(""Data Type is "" + OpdropOPID);
+            WriteLiteral(@"            //alert(""Data Type is "" + ColTypeName);
                 }
             }
-        }    //if (OPIDget.length) 
-        //alert(""OpPermits is "" + OPIDget);
+        }    //if (ColSelValue.length) 
+        //alert(""ColSelValue is "" + ColSelValue);
         //END - Next lines are not used, but a method of getting a substring part
 
-        return OpdropPERMITID;
+        return ColName;
     }
 
 
-    function GetColTypeName(PKID) {
+    function GetColTypeName(ColSelValue) {
         //alert(""rowid is "" + row_ID);
         //Next lines are not used, but a method of getting a substring part
-        var OpdropLen = 0;
-        var OpdropIndex = 0;
-        var OpdropPERMITID = """";
-        var OpdropOPID = """";
-        OPIDget = PKID;   //eg 151~5550100123  -  Contact_ID~MRN
-        //alert(""OpPermits is "" + OPIDget);
-        if (OPIDget.length) {
-            OpdropLen = OPIDget.length;
-            //alert(""OpPermits len is "" + OpdropLen);
-            if (OpdropLen > 0) {
-                OpdropIndex = OPIDget.indexOf(""~"");
-                //alert(""OpPermits index is "" + OpdropIndex);
-                if (OpdropIndex > 0) {
-                    OpdropPERMITID = OPIDget.substring(0, OpdropIndex);
+        var ColSelLen = 0;
+        var TildeIndex = 0;
+        var ColName = """";
+        var ColTypeName = """";
+        //alert(""ColSelValue is "" + ColSelValue);
+        if (ColSelValue.length) {
+            ColSelLen = ColSelValue.length;
+            //alert(""ColSelLen is "" + ColSelLen);
+            if (ColSelLen > 0) {
+                TildeIndex = ColSelValue.indexOf(""~"");
+                //alert(""TildeIndex is "" + TildeIndex);
+                if (TildeIndex > 0) {
+                    ColName = ColSelValue.substring(0, TildeIndex);
           ");
             // GetColTypeName returns the text after the first "~", or "" under the same conditions
             // as GetColName. Example: "Qty~int" gives "int", which GetColType then maps to
             // "Integer".
-            WriteLiteral(@"          //alert(""Field Name is "" + OpdropPERMITID);
-                    OpdropOPID = OPIDget.substr(OpdropIndex + 1, OpdropLen - (OpdropIndex + 1));
-                    //alert(""Data Type is "" + OpdropOPID);
+            WriteLiteral(@"          //alert(""Field Name is "" + ColName);
+                    ColTypeName = ColSelValue.substr(TildeIndex + 1, ColSelLen - (TildeIndex + 1));
+                    //alert(""Data Type is "" + ColTypeName);
                 }
             }
-        }    //if (OPIDget.length) 
-        //alert(""OpPermits is "" + OPIDget);
+        }    //if (ColSelValue.length) 
+        //alert(""ColSelValue is "" + ColSelValue);
         //END - Next lines are not used, but a method of getting a substring part
 
-        return OpdropOPID;
+        return ColTypeName;
     }
 
     function ArrayDupChk() {
